@@ -1111,6 +1111,18 @@ public class Draw : MonoBehaviour{
 	private float fattorey = -1;
 	private float fattorez;
 	private float Fattore;
+	public void Collider(){
+		Collider(true, 1, 0);
+	}
+	public void Collider(bool enable, float fattore){
+		Collider(enable, fattore, 0);
+	}
+	public void Collider(bool enable, float fattorex, float Fattorey){
+		Collider(enable, fattorex, Fattorey, 0);
+	}
+	public void Collider(bool enable, float fattorex, float Fattorey, float Fattorez){
+		Collider(enable, fattorex, Fattorey, Fattorez, 0);
+	}
 	public void Collider(bool enable, float fattore, int senso){
 		fattorey = fattore;
 		fattorez = 0.0003f;

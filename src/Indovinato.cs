@@ -436,10 +436,10 @@ public class Indovinato : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// This builds a feed-dialog link for the social network with the caption, title, description
-	/// and this picture's image, then opens it in the browser.
+	/// This builds a feed-dialog link for the social network with the caption, title, the given
+	/// description and the image of the picture at pos, then opens it in the browser.
 	/// </summary>
-	private void shareScore()
+	public static void shareScore(string descrizione, int pos)
 	{
 		string url = "https://www.facebook.com/dialog/feed?";
 		
@@ -451,7 +451,7 @@ public class Indovinato : MonoBehaviour
 		
 		url = url + "&caption=" + Stringhe.caption+ "&name=" + Stringhe.titoloFB;
 		
-		url = url + "&description="+ Stringhe.condividiFB;
+		url = url + "&description="+ descrizione;
 		
 		// The image path is built from category, level (1-based, space encoded as %20) and
 		// position.
@@ -541,7 +541,7 @@ public class Indovinato : MonoBehaviour
             }
             else if(input.contiene("facebook"))
             {
-                shareScore();
+                shareScore(Stringhe.condividiFB, pos);
             }
         }
 

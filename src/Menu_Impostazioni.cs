@@ -35,16 +35,16 @@ public class Menu_Impostazioni : MonoBehaviour
 
 		linea = Draw.nuovo ();
 		linea.Inizializza (sprite.quadrato, new Vector2 (0, vari.spazio * 5), new Vector2 (vari.display.x, 2), Pivot.TopLeft);
-		linea.color = Color.gray;
+		linea.set_color (Color.gray);
 
 		tastoIndietro = Draw.nuovo ();
 		tastoIndietro.Inizializza (sprite.back, new Vector2 (vari.spazio * 1.55f, linea.pos.y / 2), new Vector2 (vari.spazio * 2.3f, -1), Pivot.Left, entra, Velocita.Velocissimo, 0.1f);
 		tastoIndietro.Collider (true, 2.3f);
-		tastoIndietro.name = "back";
+		tastoIndietro.set_name ("back");
 
 		titolo = Draw.nuovo ();
 		titolo.Inizializza (Stringhe.titoloImpostazioni, new Vector2 (vari.display.x / 2, linea.pos.y / 2), vari.spazio * 1.6f, Pivot.Center, entra, Velocita.Velocissimo, 0.15f);
-		titolo.color = Color.gray;
+		titolo.set_color (Color.gray);
 
 		// Height below the title line; the three menu entries sit around its midpoint, 10 spazio
 		// apart.
@@ -52,21 +52,21 @@ public class Menu_Impostazioni : MonoBehaviour
 
 		setLingua = Draw.nuovo ();
 		setLingua.Inizializza (Stringhe.lingua, new Vector2 (vari.display.x / 2, halfDisplay / 2 - vari.spazio * 10), vari.spazio * 1.6f, Pivot.Center, entra, Velocita.Velocissimo, 0.2f);
-		setLingua.color = Color.gray;
+		setLingua.set_color (Color.gray);
 		setLingua.Collider (true, 2.0f);
-		setLingua.name = "Lingua";
+		setLingua.set_name ("Lingua");
 
 		resetImpostazioni = Draw.nuovo ();
 		resetImpostazioni.Inizializza ("Reset", new Vector2 (vari.display.x / 2, halfDisplay / 2), vari.spazio * 1.6f, Pivot.Center, entra, Velocita.Velocissimo, 0.25f);
-		resetImpostazioni.color = Color.gray;
+		resetImpostazioni.set_color (Color.gray);
 		resetImpostazioni.Collider (true, 1.0f);
-		resetImpostazioni.name = "Reset";
+		resetImpostazioni.set_name ("Reset");
 
 		riconoscimenti = Draw.nuovo ();
 		riconoscimenti.Inizializza (Stringhe.riconoscimenti, new Vector2 (vari.display.x / 2, halfDisplay / 2 + vari.spazio * 10), vari.spazio * 1.6f, Pivot.Center, entra, Velocita.Velocissimo, 0.3f);
-		riconoscimenti.color = Color.gray;
+		riconoscimenti.set_color (Color.gray);
 		riconoscimenti.Collider (true, 2.0f);
-		riconoscimenti.name = "Riconoscimenti";
+		riconoscimenti.set_name ("Riconoscimenti");
 
 	}
 	
@@ -170,19 +170,19 @@ public class Menu_Impostazioni : MonoBehaviour
 
 		setLingua = Draw.nuovo ();
 		setLingua.Inizializza (Stringhe.lingua, new Vector2 (vari.display.x / 2, halfDisplay / 2 - vari.spazio * 10), vari.spazio * 1.6f, Pivot.Center, Azione.Slide_da_destra, Velocita.Velocissimo, 0.1f);
-		setLingua.color = Color.gray;
+		setLingua.set_color (Color.gray);
 		setLingua.Collider (true, 2.0f);
-		setLingua.name = "Lingua";
+		setLingua.set_name ("Lingua");
 
 		riconoscimenti = Draw.nuovo ();
 		riconoscimenti.Inizializza (Stringhe.riconoscimenti, new Vector2 (vari.display.x / 2, halfDisplay / 2 + vari.spazio * 10), vari.spazio * 1.6f, Pivot.Center, Azione.Slide_da_destra, Velocita.Velocissimo, 0.1f);
-		riconoscimenti.color = Color.gray;
+		riconoscimenti.set_color (Color.gray);
 		riconoscimenti.Collider (true, 2.0f);
-		riconoscimenti.name = "Riconoscimenti";
+		riconoscimenti.set_name ("Riconoscimenti");
 
 		titolo = Draw.nuovo ();
 		titolo.Inizializza (Stringhe.titoloImpostazioni, new Vector2 (vari.display.x / 2, linea.pos.y / 2), vari.spazio * 1.6f, Pivot.Center, Azione.Slide_da_destra, Velocita.Velocissimo, 0.1f);
-		titolo.color = Color.gray;
+		titolo.set_color (Color.gray);
 	}
 	
 	void Elimina_MenuImpostazioni ()

@@ -24,8 +24,8 @@ public class Messaggio : MonoBehaviour
 		// Black cover over the whole display, held at 92.5% opacity so the screen below stays
 		// faintly visible.
 		copri.limiteAlpha = 0.925f;
-		copri.level = 10;
-		copri.color = Color.black;
+		copri.set_level (10);
+		copri.set_color (Color.black);
 
 		string testo = Stringhe.recensisci;
 		string[] parole = testo.Split (' ');
@@ -44,8 +44,8 @@ public class Messaggio : MonoBehaviour
 			// The placeholder text only creates the drawing; aggiorna replaces it with the real
 			// words.
 			scritta [t].Inizializza ("l", new Vector2 (0, Y), vari.spazio * 1.25f, Pivot.TopLeft, Azione.Comparsa, Velocita.Veloce);
-			scritta [t].color = Color.white;
-			scritta [t].level = 11;
+			scritta [t].set_color (Color.white);
+			scritta [t].set_level (11);
 			bool primo = true;
 			while (scritta [t].x < vari.display.x - vari.spazio * 6 && i < parole.Length) {
 				testo_prima = testo1;
@@ -87,41 +87,41 @@ public class Messaggio : MonoBehaviour
 		
 		buttonOK = Draw.nuovo ();
 		buttonOK.Inizializza (sprite.quadrato, new Vector2 (vari.display.x / 2, Y + vari.spazio * 8), new Vector2 (vari.display.x - vari.spazio * 6, vari.spazio * 4.5f), Pivot.TopCenter, Azione.Comparsa, Velocita.Veloce);
-		buttonOK.level = 11;
-		buttonOK.color = funzioni.Choose_Color (200, 200, 200);
+		buttonOK.set_level (11);
+		buttonOK.set_color (funzioni.Choose_Color (200, 200, 200));
 		buttonOK.Collider (true, 1.2f);
-		buttonOK.name = "ok";
+		buttonOK.set_name ("ok");
 		
 		scrittaOK = Draw.nuovo ();
 		scrittaOK.Inizializza ("Ok!", new Vector2 (buttonOK.pos.x, buttonOK.pos.y + buttonOK.y / 2), vari.spazio * 1.2f, Pivot.Center, Azione.Comparsa, Velocita.Veloce);
-		scrittaOK.color = Color.black;
-		scrittaOK.level = 12;
+		scrittaOK.set_color (Color.black);
+		scrittaOK.set_level (12);
 		
 		buttonRemind = Draw.nuovo ();
 		// Remind and No split the OK button's width with a 1.5 spazio gap between them, one row
 		// below it.
 		buttonRemind.Inizializza (sprite.quadrato, new Vector2 (buttonOK.pos.x - buttonOK.x / 2, buttonOK.pos.y + buttonOK.y + vari.spazio * 1.5f), new Vector2 (buttonOK.x / 2 - vari.spazio * 1.5f / 2, buttonOK.y), Pivot.TopLeft, Azione.Comparsa, Velocita.Veloce);
-		buttonRemind.level = 11;
-		buttonRemind.color = funzioni.Choose_Color (200, 200, 200);
+		buttonRemind.set_level (11);
+		buttonRemind.set_color (funzioni.Choose_Color (200, 200, 200));
 		buttonRemind.Collider (true, 1.2f);
-		buttonRemind.name = "rimanda";
+		buttonRemind.set_name ("rimanda");
 		
 		scrittaRimanda = Draw.nuovo ();
 		scrittaRimanda.Inizializza (Stringhe.rimanda, new Vector2 (buttonRemind.pos.x + buttonRemind.x / 2, buttonRemind.pos.y + buttonRemind.y / 2), vari.spazio * 1.2f, Pivot.Center, Azione.Comparsa, Velocita.Veloce);
-		scrittaRimanda.color = Color.black;
-		scrittaRimanda.level = 12;
+		scrittaRimanda.set_color (Color.black);
+		scrittaRimanda.set_level (12);
 		
 		buttonNO = Draw.nuovo ();
 		buttonNO.Inizializza (sprite.quadrato, new Vector2 (buttonRemind.pos.x + buttonRemind.x + vari.spazio * 1.5f, buttonOK.pos.y + buttonOK.y + vari.spazio * 1.5f), new Vector2 (buttonOK.x / 2 - vari.spazio * 1.5f / 2, buttonOK.y), Pivot.TopLeft, Azione.Comparsa, Velocita.Veloce);
-		buttonNO.level = 11;
-		buttonNO.color = funzioni.Choose_Color (200, 200, 200);
+		buttonNO.set_level (11);
+		buttonNO.set_color (funzioni.Choose_Color (200, 200, 200));
 		buttonNO.Collider (true, 1.2f);
-		buttonNO.name = "no";
+		buttonNO.set_name ("no");
 		
 		scrittaNO = Draw.nuovo ();
 		scrittaNO.Inizializza ("No", new Vector2 (buttonNO.pos.x + buttonNO.x / 2, buttonNO.pos.y + buttonNO.y / 2), vari.spazio * 1.2f, Pivot.Center, Azione.Comparsa, Velocita.Veloce);
-		scrittaNO.color = Color.black;
-		scrittaNO.level = 12;
+		scrittaNO.set_color (Color.black);
+		scrittaNO.set_level (12);
 	}
 	
 	void Update ()

@@ -17,32 +17,32 @@ public class Reset : MonoBehaviour
 		Menu_Impostazioni.daReset = true;
 		linea = Draw.nuovo ();
 		linea.Inizializza (sprite.quadrato, new Vector2 (0, vari.spazio * 5), new Vector2 (vari.display.x, 2), Pivot.TopLeft);
-		linea.color = Color.gray;
+		linea.set_color (Color.gray);
 
 		tastoIndietro = Draw.nuovo ();
 		tastoIndietro.Inizializza (sprite.back, new Vector2 (vari.spazio * 1.55f, linea.pos.y / 2), new Vector2 (vari.spazio * 2.3f, -1), Pivot.Left, Azione.Slide_da_destra, Velocita.Velocissimo, 0.07f);
 		tastoIndietro.Collider (true, 2.3f);
-		tastoIndietro.name = "back";
+		tastoIndietro.set_name ("back");
 
 		titolo = Draw.nuovo ();
 		titolo.Inizializza ("Reset", new Vector2 (vari.display.x / 2, linea.pos.y / 2), vari.spazio * 1.6f, Pivot.Center, Azione.Slide_da_destra, Velocita.Velocissimo, 0.1f);
-		titolo.color = Color.gray;
+		titolo.set_color (Color.gray);
 
 		domanda = Draw.nuovo ();
 		domanda.Inizializza (Stringhe.reset, new Vector2 (vari.display.x / 2, vari.display.y / 2 - vari.spazio * 8), vari.spazio * 1.8f, Pivot.Center, Azione.Entra_scalando, Velocita.Velocissimo, 0.15f);
-		domanda.color = Color.gray;
+		domanda.set_color (Color.gray);
 
 		si = Draw.nuovo ();
 		si.Inizializza (Stringhe.si, new Vector2 (vari.display.x / 4, vari.display.y / 2), vari.spazio * 1.8f, Pivot.Center, Azione.Entra_scalando, Velocita.Velocissimo, 0.2f);
-		si.color = Color.gray;
+		si.set_color (Color.gray);
 		si.Collider (true, 1.4f);
-		si.name = "Si";
+		si.set_name ("Si");
 
 		no = Draw.nuovo ();
 		no.Inizializza (Stringhe.no, new Vector2 (vari.display.x / 2 + vari.display.x / 4, vari.display.y / 2), vari.spazio * 1.8f, Pivot.Center, Azione.Entra_scalando, Velocita.Velocissimo, 0.25f);
-		no.color = Color.gray;
+		no.set_color (Color.gray);
 		no.Collider (true, 1.8f);
-		no.name = "No";
+		no.set_name ("No");
 	}
 
 	void Update ()

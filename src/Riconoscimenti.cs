@@ -45,24 +45,24 @@ public class Riconoscimenti : MonoBehaviour
 
 		linea = Draw.nuovo ();
 		linea.Inizializza (sprite.quadrato, new Vector2 (0, vari.spazio * 5), new Vector2 (vari.display.x, 2), Pivot.TopLeft);
-		linea.color = Color.gray;
-		linea.level = 2;
+		linea.set_color (Color.gray);
+		linea.set_level (2);
 
 		tastoIndietro = Draw.nuovo ();
 		tastoIndietro.Inizializza (sprite.back, new Vector2 (vari.spazio * 1.55f, linea.pos.y / 2), new Vector2 (vari.spazio * 2.3f, -1), Pivot.Left, Azione.Slide_da_destra, Velocita.Veloce);
 		tastoIndietro.Collider (true, 2.3f);
-		tastoIndietro.name = "Indietro";
-		tastoIndietro.level = 2;
+		tastoIndietro.set_name ("Indietro");
+		tastoIndietro.set_level (2);
 
 		titolo = Draw.nuovo ();
 		titolo.Inizializza (Stringhe.titoloImpostazioni, new Vector2 (vari.display.x / 2, linea.pos.y / 2), vari.spazio * 1.6f, Pivot.Center, Azione.Slide_da_destra, Velocita.Veloce);
-		titolo.color = Color.gray;
-		titolo.level = 2;
+		titolo.set_color (Color.gray);
+		titolo.set_level (2);
 
 		grazie = Draw.nuovo ();
 		grazie.Inizializza (Stringhe.grazie, new Vector2 (vari.display.x / 2, linea.pos.y + spazio * 1.3f), vari.spazio * 1.6f, Pivot.Center, Azione.Slide_da_destra, Velocita.Veloce);
-		grazie.color = Color.gray;
-		grazie.level = 2;
+		grazie.set_color (Color.gray);
+		grazie.set_level (2);
 
 		contenitore = Draw.nuovo ();
 		contenitore.Inizializza (sprite.quadrato, Vector2.zero, Vector2.zero, Pivot.Center);
@@ -71,8 +71,8 @@ public class Riconoscimenti : MonoBehaviour
 		// Covers the area above the list, on a higher level than the names, so names scrolling up
 		// are hidden behind the header.
 		copri.Inizializza (sprite.quadrato, Vector2.zero, new Vector2 (vari.display.x, grazie.pos.y + grazie.y / 2 + vari.spazio * 2), Pivot.TopLeft, Azione.Slide_da_sinistra, Velocita.Veloce);
-		copri.color = funzioni.Choose_Color (229, 229, 229);
-		copri.level = 1;
+		copri.set_color (funzioni.Choose_Color (229, 229, 229));
+		copri.set_level (1);
 
 		float loca;
 		for (int t=0; t!=i; t++) {
@@ -89,10 +89,10 @@ public class Riconoscimenti : MonoBehaviour
 				utente [t].Inizializza (elenco [t], new Vector2 (vari.display.x / 2, loca), vari.spazio * 1.1f, Pivot.TopCenter, Azione.Slide_da_destra, Velocita.Velocissimo);
 
 			}
-			utente [t].level = 0;
-			utente [t].color = Color.gray;
+			utente [t].set_level (0);
+			utente [t].set_color (Color.gray);
 			// Names are parented to contenitore, so moving contenitore scrolls them all together.
-			utente [t].parent = contenitore.parente.transform;
+			utente [t].set_parent (contenitore.parente.transform);
 		}
 
 	}
