@@ -46,8 +46,9 @@ public class Host
 
 	public void Esegui(string riga)
 	{
-		string[] parole = riga.Trim().Split(' ');
-		string resto = riga.Trim().Length > parole[0].Length ? riga.Trim().Substring(parole[0].Length + 1) : string.Empty;
+		// The rest of the line after the command is kept as it is: "tap key_ " taps the space bar.
+		string[] parole = riga.TrimEnd('\r').Split(' ');
+		string resto = riga.TrimEnd('\r').Length > parole[0].Length ? riga.TrimEnd('\r').Substring(parole[0].Length + 1) : string.Empty;
 		float x, y;
 		switch (parole[0])
 		{
@@ -66,7 +67,7 @@ public class Host
 					Tocca(resto);
 				break;
 			case "swipe":
-				Scorri(resto == "left");
+				Scorri(resto.Trim() == "left");
 				break;
 			case "drag":
 				Trascina(Numero(resto));
@@ -180,7 +181,8 @@ public class Host
 	/// <summary>
 	/// One line for each thing on screen, in reading order: a text, read from the glyphs it holds,
 	/// or a sprite's object name; its rectangle in screen pixels from the top left; its colour; and
-	/// its tap name where it can be tapped. An empty line ends the listing.
+	/// its tap name where it can be tapped; then the ad banner where it is shown. An empty line ends
+	/// the listing.
 	/// </summary>
 	public string Schermo()
 	{
@@ -214,6 +216,10 @@ public class Host
 		System.Text.StringBuilder elenco = new System.Text.StringBuilder();
 		foreach (KeyValuePair<Rect, string> riga in righe)
 			elenco.Append(riga.Value).Append('\n');
+		// The ad plugin's banner, which its stand-in only marks as shown.
+		foreach (GameObject go in Engine.Oggetti())
+			if (go.GetComponent<AdmobVNTIS>() != null && go.GetComponent<AdmobVNTIS>().shown)
+				elenco.Append("banner ").Append(string.Join(" ", go.GetComponent<AdmobVNTIS>().regole)).Append('\n');
 		return elenco.Append('\n').ToString();
 	}
 
@@ -238,7 +244,7 @@ public class Host
 		}
 		if (!visibile || x1 - x0 < 1 || y1 - y0 < 1 || x1 <= 0 || y1 <= 0 || x0 >= Larghezza || y0 >= Altezza)
 			return;
-		string riga = cosa + " " + Math.Round(x0) + "," + Math.Round(y0) + " " + Math.Round(x1 - x0) + "x" + Math.Round(y1 - y0) + " #" + Esadecimale(colore.r) + Esadecimale(colore.g) + Esadecimale(colore.b) + (colore.a < 1 ? Esadecimale(colore.a) : "");
+		string riga = cosa + " " + (int)Math.Round(x0) + "," + (int)Math.Round(y0) + " " + (int)Math.Round(x1 - x0) + "x" + (int)Math.Round(y1 - y0) + " #" + Esadecimale(colore.r) + Esadecimale(colore.g) + Esadecimale(colore.b) + (colore.a < 1 ? Esadecimale(colore.a) : "");
 		BoxCollider box = tappabile.GetComponent<BoxCollider>();
 		if (box != null && box.enabled)
 			riga += " tap \"" + tappabile.name + "\"";

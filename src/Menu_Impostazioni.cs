@@ -200,6 +200,8 @@ public class Menu_Impostazioni : MonoBehaviour
 	
 	void Destroy ()
 	{
+		// The line stays until here on the way to Reset, which draws its own.
+		linea.distruggi ();
 		titolo.distruggi ();
 		tastoIndietro.distruggi ();
 		setLingua.distruggi ();

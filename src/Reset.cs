@@ -76,10 +76,6 @@ public class Reset : MonoBehaviour
 				PlayerPrefs.DeleteAll ();
 				PlayerPrefs.SetString ("lingua", Stringhe.lingua);
 				PlayerPrefs.SetString ("Vers", "1");
-				// Unlocked values are recomputed after the wipe.
-				funzioni.UnlockedCalc (0);
-				funzioni.UnlockedCalc (1);
-				funzioni.UnlockedCalc (2);
 				// Progress held in memory is cleared too, so the running session matches the empty
 				// prefs; each of the 6 levels in a category has its own image count.
 				for (int c=0; c!=vari.numCategorie; c++) {
@@ -90,6 +86,10 @@ public class Reset : MonoBehaviour
 						vari.numero_indovinati [c, l] = 0;
 					}
 				}
+				// Unlocked values are recomputed from the cleared counts.
+				funzioni.UnlockedCalc (0);
+				funzioni.UnlockedCalc (1);
+				funzioni.UnlockedCalc (2);
 				Seleziona.entrato = false;
 				pre_selezionato = true;
 				vai_in_impo = true;

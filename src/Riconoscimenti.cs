@@ -132,12 +132,15 @@ public class Riconoscimenti : MonoBehaviour
 			contenitore.setPosition (new Vector2 (0, y));
 		}
 
-		utente [utente.Length - 1].GetScreenPosition ();
 		// Once the last name would rise above one spazio from the bottom, the offset is pushed
-		// back so the list stops there.
-		if (utente [utente.Length - 1].pos.y + utente [utente.Length - 1].y < vari.display.y - vari.spazio) {
-			y -= utente [utente.Length - 1].pos.y + utente [utente.Length - 1].y - (vari.display.y - vari.spazio);
-			contenitore.setPosition (new Vector2 (0, y));
+		// back so the list stops there. Its position is read only once it has slid in: its slide
+		// lands where pos says after the delay.
+		if (entrato) {
+			utente [utente.Length - 1].GetScreenPosition ();
+			if (utente [utente.Length - 1].pos.y + utente [utente.Length - 1].y < vari.display.y - vari.spazio) {
+				y -= utente [utente.Length - 1].pos.y + utente [utente.Length - 1].y - (vari.display.y - vari.spazio);
+				contenitore.setPosition (new Vector2 (0, y));
+			}
 		}
 
 		if (esci && Menu_Impostazioni.entrato) {
@@ -167,6 +170,7 @@ public class Riconoscimenti : MonoBehaviour
 			utente [t].distruggi ();
 		}
 		contenitore.distruggi ();
+		copri.distruggi ();
 		entrato = false;
 		esci = false;
 		Object.Destroy (this);

@@ -17,12 +17,14 @@ public class AdmobVNTIS : MonoBehaviour
 	public bool shown;
 
 	/// <summary>
-	/// Where the banner goes on the screen: the first count rules.
+	/// Places the banner on the screen by the first count rules, and shows it: the game calls no
+	/// showBanner after its one-time setup, and its menus leave the banner's room from then on.
 	/// </summary>
 	public void setRules(Rules[] rules, int count)
 	{
 		regole = new Rules[count];
 		System.Array.Copy(rules, regole, count);
+		shown = true;
 	}
 
 	public void showBanner()

@@ -57,13 +57,19 @@ namespace UnityEngine
 		{
 			fotogrammi++;
 			tempo += Time.deltaTime;
-			foreach (Component c in componenti.ToArray())
+			// A component added by another's Start starts in this frame too, before the updates.
+			bool avviati = true;
+			while (avviati)
 			{
-				MonoBehaviour m = c as MonoBehaviour;
-				if (m != null && m && !m.avviato)
+				avviati = false;
+				foreach (Component c in componenti.ToArray())
 				{
-					m.avviato = true;
-					Chiama(m, "Start");
+					MonoBehaviour m = c as MonoBehaviour;
+					if (m != null && m && !m.avviato)
+					{
+						m.avviato = avviati = true;
+						Chiama(m, "Start");
+					}
 				}
 			}
 			foreach (Component c in componenti.ToArray())
