@@ -38,12 +38,54 @@ public class Gioco
 	}
 
 	/// <summary>
-	/// A new, empty file for the saved progress.
+	/// A new file for the saved progress, holding the given PlayerPrefs lines ("type key value",
+	/// tab separated), or none.
 	/// </summary>
-	public static string Preferenze()
+	public static string Preferenze(params string[] righe)
 	{
 		string file = Path.GetTempFileName();
-		File.Delete(file);
+		File.WriteAllLines(file, righe);
 		return file;
+	}
+
+	/// <summary>
+	/// The saved "Indovinati" string with the first guessed pictures of Animals level 1 marked.
+	/// </summary>
+	public static string Indovinati(int quanti)
+	{
+		return Indovinati(0, quanti);
+	}
+
+	/// <summary>
+	/// The saved "Indovinati" string with pictures marked guessed from the index of each pair, as
+	/// many as its count; the index counts every picture of the levels and categories before.
+	/// </summary>
+	public static string Indovinati(params int[] daQuanti)
+	{
+		string[] valori = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat("0", 460));
+		for (int i = 0; i < daQuanti.Length; i += 2)
+			for (int n = 0; n != daQuanti[i + 1]; n++)
+				valori[daQuanti[i] + n] = "1";
+		return "s\tIndovinati\t" + string.Join(" ", valori);
+	}
+
+	/// <summary>
+	/// The taps that type a word on the on-screen keyboard.
+	/// </summary>
+	public static string[] Scrivi(string parola)
+	{
+		return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(parola, c => "tap key_" + c));
+	}
+
+	/// <summary>
+	/// The first line of the listing that starts so.
+	/// </summary>
+	public static string Riga(string schermo, string inizio)
+	{
+		foreach (string riga in schermo.Split('\n'))
+			if (riga.StartsWith(inizio))
+				return riga;
+		Assert.Fail("no line starting with " + inizio + " in:\n" + schermo);
+		return null;
 	}
 }
