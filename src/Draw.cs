@@ -1013,7 +1013,7 @@ public class Draw : MonoBehaviour{
 		
 		returnValue/= fattore;
 		returnValue += pos.x;
-		if(index != testo_da_scrivere.Length) returnValue -= (font/6 * fattore);
+		if(index != testo_da_scrivere.Length) returnValue -= font/6;
 		return returnValue;
 	}
 	/// <summary>
@@ -1205,15 +1205,15 @@ public class Draw : MonoBehaviour{
 		if(texture){
 			W = w;
 			H = h;
-			parente.transform.position = go.transform.position;
-			go.transform.parent = Camera.main.transform;}
+			go.transform.parent = Camera.main.transform;
+			parente.transform.position = go.transform.position;}
 		else{
 			W = w1;
 			H = h1;
-			parente.transform.position = sr[0].transform.position;
 			for(int n = 0; n != sr.Length; n++){
 				sr[n].gameObject.transform.parent = Camera.main.transform;
 			}
+			parente.transform.position = sr[0].transform.position;
 			
 		}
 		if(Pivot < 3)
@@ -1224,7 +1224,7 @@ public class Draw : MonoBehaviour{
 			parente.transform.position += parente.transform.right * W/ 2;
 		else if(Pivot == 2 || Pivot == 5 || Pivot == 8)
 			parente.transform.position += parente.transform.right * W;
-		if(texture)go.transform.parent = Camera.main.transform;
+		if(texture)go.transform.parent = parente.transform;
 		else 
 			for(int n = 0; n != sr.Length; n++){
 				sr[n].gameObject.transform.parent = parente.transform;
