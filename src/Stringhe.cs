@@ -791,9 +791,33 @@ public class Stringhe : MonoBehaviour {
 	/// <summary>
 	/// English version of the loader. Some batches end with only one yield instead of two, so the
 	/// load takes fewer frames. English text is written only for category 0 and for food level 0.
-	/// Every remaining slot is then filled by the loop below.
+	/// Every remaining slot is filled by the loop at its start.
 	/// </summary>
 	IEnumerator set_curiosita_ing() {
+
+		// Walks categories from 1 up to vari.numCategorie and writes "Coming Soon" into every
+		// picture slot that vari counts. This covers slots that would otherwise stay null.
+		// Category 0 is never touched by the loop.
+		int z = 1;
+		// The loop ends only when z equals vari.numCategorie exactly. The value must be at least 1
+		// and no more than 3, or the writes leave the array bounds.
+		while(z != vari.numCategorie) {
+			int x = 0;
+			// vari.numero_livelli[z] must not exceed 6, the level size of curiosita.
+			while(x != vari.numero_livelli[z]) {
+				int j = 0;
+				// vari.numero_immagini_livello[z,x] must not exceed 50, the picture size of
+				// curiosita. With a count of 0 the inner loop writes nothing.
+				while(j != vari.numero_immagini_livello[z,x]) {
+					// This assigns every slot it visits, so the placeholder replaces the other
+					// language's facts; the English facts below then replace it where they exist.
+					curiosita[z,x,j] = "Coming Soon";
+					j++;
+				}
+				x++;
+			}
+			z++;
+		}
 
 		curiosita[0, 0, 0] = "The moose is the biggest among the cervids. The heaviest moose known weighed 1800lb and was 7ft8 tall.";
 		curiosita[0, 0, 1] = "The panda is a mammal native of China. It can live till 30 years and, at the moment, is endangered.";
@@ -1102,30 +1126,6 @@ public class Stringhe : MonoBehaviour {
 
 		yield return null;
 		yield return null;
-
-		// Walks categories from 1 up to vari.numCategorie and writes "Coming Soon" into every
-		// picture slot that vari counts. This covers slots that would otherwise stay null.
-		// Category 0 is never touched by the loop.
-		int z = 1;
-		// The loop ends only when z equals vari.numCategorie exactly. The value must be at least 1
-		// and no more than 3, or the writes leave the array bounds.
-		while(z != vari.numCategorie) {
-			int x = 0;
-			// vari.numero_livelli[z] must not exceed 6, the level size of curiosita.
-			while(x != vari.numero_livelli[z]) {
-				int j = 0;
-				// vari.numero_immagini_livello[z,x] must not exceed 50, the picture size of
-				// curiosita. With a count of 0 the inner loop writes nothing.
-				while(j != vari.numero_immagini_livello[z,x]) {
-					// This assigns every slot it visits, including slots written earlier in this
-					// method, so the placeholder replaces whatever the slot held before.
-					curiosita[z,x,j] = "Coming Soon";
-					j++;
-				}
-				x++;
-			}
-			z++;
-		}
 
 		// Removes the component once the English load finishes, the same way the Italian loader
 		// does.

@@ -26,10 +26,13 @@ public class ImmaginiTest
 	[Fact]
 	public void AlimentiEMonumentiHannoLeLoroImmagini()
 	{
-		string[] schermi = Gioco.Schermi(Gioco.Esegui(Gioco.Preferenze(), "wait 6", "tap CatAlimenti", "tap Level 1", "screen",
-			"back", "wait 1", "back", "wait 1", "tap CatMonumenti", "tap Level 1", "screen"));
+		// Food starts at picture 220; its first level has its facts in English too.
+		string[] schermi = Gioco.Schermi(Gioco.Esegui(Gioco.Preferenze(Gioco.Indovinati(220, 1)), "wait 6", "tap CatAlimenti", "tap Level 1", "screen",
+			"tap Anim_0_Mais_Corn", "screen", "back", "wait 1", "back", "wait 1", "back", "wait 1", "tap CatMonumenti", "tap Level 1", "screen"));
 		Assert.Contains("tap \"Anim_0_Mais_Corn\"", schermi[0]);
 		Assert.Contains("tap \"Anim_19_", schermi[0]);
-		Assert.Contains("tap \"Anim_0_Colosseo_Colosseum\"", schermi[1]);
+		Assert.Contains("text \"Corn\"", schermi[1]);
+		Assert.Contains("text \"Each grain of corn is a flower.", schermi[1]);
+		Assert.Contains("tap \"Anim_0_Colosseo_Colosseum\"", schermi[2]);
 	}
 }
