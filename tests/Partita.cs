@@ -15,8 +15,3 @@ public class Partita
 		host.Secondi(6);
 	}
 }
-
-[CollectionDefinition("partita")]
-public class CollezionePartita : ICollectionFixture<Partita>
-{
-}
