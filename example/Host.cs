@@ -108,7 +108,7 @@ public class Host
 			BoxCollider box = go.GetComponent<BoxCollider>();
 			if (go.name != nome || box == null || !box.enabled)
 				continue;
-			Vector2 centro = SulloSchermo(go.transform.position + go.transform.rotation * Scala(go.transform, box.center));
+			Vector2 centro = SulloSchermo(go.transform.TransformPoint(box.center));
 			if (centro.x >= 0 && centro.x <= Larghezza && centro.y >= 0 && centro.y <= Altezza)
 			{
 				Tocca(centro);
@@ -263,13 +263,5 @@ public class Host
 	{
 		Vector3 p = Camera.main.WorldToScreenPoint(punto);
 		return new Vector2(p.x, Altezza - p.y);
-	}
-
-	static Vector3 Scala(Transform t, Vector3 v)
-	{
-		Vector3 s = t.localScale;
-		for (Transform p = t.parent; p != null; p = p.parent)
-			s = new Vector3(s.x * p.localScale.x, s.y * p.localScale.y, s.z * p.localScale.z);
-		return new Vector3(v.x * s.x, v.y * s.y, v.z * s.z);
 	}
 }

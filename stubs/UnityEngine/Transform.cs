@@ -112,7 +112,10 @@ namespace UnityEngine
 			rotation = q * rotation;
 		}
 
-		internal Vector3 TransformPoint(Vector3 punto)
+		/// <summary>
+		/// A point of the object's local space in world space.
+		/// </summary>
+		public Vector3 TransformPoint(Vector3 punto)
 		{
 			return Vector3.Da(N.Vector3.Transform(punto.N, Matrice()));
 		}
