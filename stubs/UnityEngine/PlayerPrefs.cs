@@ -29,7 +29,7 @@ namespace UnityEngine
 						{
 							string[] parti = riga.Split('\t');
 							if (parti.Length == 3)
-								valori[parti[0] + "\t" + Decodifica(parti[1])] = Decodifica(parti[2]);
+								valori[parti[0] + "\t" + parti[1]] = parti[2];
 						}
 					}
 				}
@@ -101,30 +101,9 @@ namespace UnityEngine
 			foreach (KeyValuePair<string, string> kv in Valori)
 			{
 				string[] tipoChiave = kv.Key.Split('\t', 2);
-				testo.Append(tipoChiave[0]).Append('\t').Append(Codifica(tipoChiave[1])).Append('\t').Append(Codifica(kv.Value)).Append('\n');
+				testo.Append(tipoChiave[0]).Append('\t').Append(tipoChiave[1]).Append('\t').Append(kv.Value).Append('\n');
 			}
 			File.WriteAllText(file, testo.ToString());
-		}
-
-		static string Codifica(string s)
-		{
-			return s.Replace("\\", "\\\\").Replace("\t", "\\t").Replace("\n", "\\n");
-		}
-
-		static string Decodifica(string s)
-		{
-			StringBuilder b = new StringBuilder();
-			for (int i = 0; i < s.Length; i++)
-			{
-				if (s[i] == '\\' && i + 1 < s.Length)
-				{
-					i++;
-					b.Append(s[i] == 't' ? '\t' : s[i] == 'n' ? '\n' : s[i]);
-				}
-				else
-					b.Append(s[i]);
-			}
-			return b.ToString();
 		}
 	}
 }

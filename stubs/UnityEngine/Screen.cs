@@ -6,8 +6,8 @@ namespace UnityEngine
 	/// </summary>
 	public static class Screen
 	{
-		public static int width { get; internal set; } = 1080;
-		public static int height { get; internal set; } = 1920;
-		public static float dpi { get; internal set; } = 480;
+		public static int width { get; internal set; }
+		public static int height { get; internal set; }
+		public static float dpi { get; internal set; }
 	}
 }

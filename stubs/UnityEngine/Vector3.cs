@@ -14,8 +14,6 @@ namespace UnityEngine
 			this.z = z;
 		}
 
-		public Vector3(float x, float y) : this(x, y, 0) { }
-
 		public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
 		public static Vector3 up { get { return new Vector3(0, 1, 0); } }
 		public static Vector3 forward { get { return new Vector3(0, 0, 1); } }
@@ -29,7 +27,5 @@ namespace UnityEngine
 
 		internal System.Numerics.Vector3 N { get { return new System.Numerics.Vector3(x, y, z); } }
 		internal static Vector3 Da(System.Numerics.Vector3 v) { return new Vector3(v.X, v.Y, v.Z); }
-
-		public override string ToString() { return "(" + x.ToString("F2") + ", " + y.ToString("F2") + ", " + z.ToString("F2") + ")"; }
 	}
 }
