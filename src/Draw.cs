@@ -190,6 +190,7 @@ public class Draw : MonoBehaviour{
 		setPosition(new Vector2 (x_fisso + x1, pos.y));
 		yield return new WaitForSeconds(ritardo);
 		yield return null;
+		x_fisso = pos.x;
 		while(x1 < 0)
 		{
 			setPosition(new Vector2 (x_fisso + x1, pos.y));

@@ -23,7 +23,8 @@ public class IndovinatoTest
 		// The first picture can only be left to the next one, and says so.
 		Assert.Contains("sprite \"slideSinistra\"", schermi[0]);
 		Assert.Contains("text \"The panda is a mammal native of\"", schermi[1]);
-		Assert.Contains("text \"Moose\"", schermi[2]);
+		// Reached by a right swipe, the fact lies where it does from the grid.
+		Assert.Contains("text \"The moose is the biggest among the\" 54,1318 972x36", schermi[2]);
 		Assert.Contains("tap \"key_a\"", schermi[3]);
 		Assert.Contains("sprite \"Lama\"", schermi[3]);
 		Assert.Contains("tap \"Anim_0_Alce_Moose\"", schermi[4]);
