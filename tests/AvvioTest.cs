@@ -16,4 +16,13 @@ public class AvvioTest
 			Assert.Contains("tap \"" + tessera + "\"", parti[1]);
 		Assert.DoesNotContain("marchio", parti[1]);
 	}
+
+	[Fact]
+	public void IlPrimoAvvioSegueLaLinguaDelDispositivo()
+	{
+		string preferenze = Gioco.Preferenze();
+		string[] parti = Gioco.Schermi(Gioco.EseguiInLingua("it_IT.UTF-8", preferenze, "wait 6", "screen"));
+		Assert.Contains("text \"Animali\"", parti[0]);
+		Assert.Contains("s\tlingua\tItaliano", System.IO.File.ReadAllLines(preferenze));
+	}
 }

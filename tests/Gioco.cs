@@ -10,7 +10,17 @@ public class Gioco
 {
 	public static string Esegui(string preferenze, params string[] comandi)
 	{
+		return EseguiInLingua("en_GB.UTF-8", preferenze, comandi);
+	}
+
+	/// <summary>
+	/// The same on a machine in the given language (LANG).
+	/// </summary>
+	public static string EseguiInLingua(string lingua, string preferenze, params string[] comandi)
+	{
 		ProcessStartInfo avvio = new ProcessStartInfo("dotnet");
+		avvio.Environment["LANG"] = lingua;
+		avvio.Environment.Remove("LC_ALL");
 		avvio.ArgumentList.Add("exec");
 		avvio.ArgumentList.Add(typeof(Host).Assembly.Location);
 		avvio.ArgumentList.Add(preferenze);

@@ -20,8 +20,17 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// The device's language, as the host sets it (Engine.lingua).
+		/// The machine's language, as a phone's: LC_ALL where it is set, else LANG; "it…" is Italian,
+		/// anything else English.
 		/// </summary>
-		public static SystemLanguage systemLanguage { get { return Engine.lingua; } }
+		public static SystemLanguage systemLanguage
+		{
+			get
+			{
+				string lingua = System.Environment.GetEnvironmentVariable("LC_ALL");
+				if (string.IsNullOrEmpty(lingua)) lingua = System.Environment.GetEnvironmentVariable("LANG");
+				return lingua != null && lingua.StartsWith("it") ? SystemLanguage.Italian : SystemLanguage.English;
+			}
+		}
 	}
 }

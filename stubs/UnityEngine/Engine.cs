@@ -31,7 +31,6 @@ namespace UnityEngine
 		public static string preferenze;
 		public static readonly List<Touch> tocchi = new List<Touch>();
 		public static readonly HashSet<KeyCode> tasti = new HashSet<KeyCode>();
-		public static SystemLanguage lingua = SystemLanguage.English;
 		/// <summary>
 		/// Set by Application.Quit.
 		/// </summary>
