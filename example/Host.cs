@@ -47,8 +47,9 @@ public class Host
 	public void Esegui(string riga)
 	{
 		// The rest of the line after the command is kept as it is: "tap key_ " taps the space bar.
-		string[] parole = riga.TrimEnd('\r').Split(' ');
-		string resto = riga.TrimEnd('\r').Length > parole[0].Length ? riga.TrimEnd('\r').Substring(parole[0].Length + 1) : string.Empty;
+		riga = riga.TrimEnd('\r');
+		string[] parole = riga.Split(' ');
+		string resto = riga.Length > parole[0].Length ? riga.Substring(parole[0].Length + 1) : string.Empty;
 		float x, y;
 		switch (parole[0])
 		{
@@ -218,8 +219,11 @@ public class Host
 			elenco.Append(riga.Value).Append('\n');
 		// The ad plugin's banner, which its stand-in only marks as shown.
 		foreach (GameObject go in Engine.Oggetti())
-			if (go.GetComponent<AdmobVNTIS>() != null && go.GetComponent<AdmobVNTIS>().shown)
-				elenco.Append("banner ").Append(string.Join(" ", go.GetComponent<AdmobVNTIS>().regole)).Append('\n');
+		{
+			AdmobVNTIS ad = go.GetComponent<AdmobVNTIS>();
+			if (ad != null && ad.shown)
+				elenco.Append("banner ").Append(string.Join(" ", ad.regole)).Append('\n');
+		}
 		return elenco.Append('\n').ToString();
 	}
 

@@ -6,7 +6,7 @@ using System.Reflection;
 namespace UnityEngine
 {
 	/// <summary>
-	/// A script component. Engine.Frame calls its Start once and its Update every frame, private
+	/// A script component. Engine.Fotogramma calls its Start once and its Update every frame, private
 	/// methods too, and runs its coroutines.
 	/// </summary>
 	public class MonoBehaviour : Behaviour
