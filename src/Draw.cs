@@ -527,6 +527,7 @@ public class Draw : MonoBehaviour{
 			azione_finita = false;
 			yield return null;
 		}
+		azione_finita = true;
 	}
 	
 	/// <summary>

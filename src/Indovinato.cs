@@ -70,6 +70,11 @@ public class Indovinato : MonoBehaviour
 		
 		string azRettCuriosita=Azione.Slide_da_destra, azPulsantiDestraSinistra, azTextBox, azInput;
 	
+        // The fact panel slides in from the same side as the rest of the screen so they move
+        // together.
+        if (azione == Azione.Slide_da_sinistra)
+			azRettCuriosita= Azione.Slide_da_sinistra;
+		
         // When arriving from the guess screen, the text box, input and check keep their place
         // (empty action) because that screen already showed them. The photo only slides in for
         // levels other than the first.
@@ -96,11 +101,6 @@ public class Indovinato : MonoBehaviour
         // identical on both screens.
         if (daIndovinato)
             azRettStatistiche = string.Empty;
-		
-        // The fact panel slides in from the same side as the rest of the screen so they move
-        // together.
-        if (azione == Azione.Slide_da_sinistra)
-			azRettCuriosita= Azione.Slide_da_sinistra;
 		
 		string azAiutiNascostoFinoAllaFine;
 		

@@ -343,8 +343,8 @@ public class Main_Menu : MonoBehaviour
     }
 
     /// <summary>
-    /// Spins a sprite about four turns (eases towards -1500 degrees, stops past -1440). This copy
-    /// never sets ruotando, so repeated taps can start overlapping spins.
+    /// Spins a sprite about four turns (eases towards -1500 degrees, stops past -1440). ruotando
+    /// stops a second tap from starting an overlapping spin.
     /// </summary>
     IEnumerator ruota(Draw script)
     {
@@ -352,12 +352,14 @@ public class Main_Menu : MonoBehaviour
         float vel = 0;
         if (script.ruotando == false)
         {
+            script.ruotando = true;
             while (rot > -1440)
             {
                 script.set_rotation(rot);
                 rot = Mathf.SmoothDamp(rot, -1500, ref vel, 1.0f);
                 yield return null;
             }
+            script.ruotando = false;
         }
     }
     #endregion

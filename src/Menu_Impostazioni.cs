@@ -46,9 +46,9 @@ public class Menu_Impostazioni : MonoBehaviour
 		titolo.Inizializza (Stringhe.titoloImpostazioni, new Vector2 (vari.display.x / 2, linea.pos.y / 2), vari.spazio * 1.6f, Pivot.Center, entra, Velocita.Velocissimo, 0.15f);
 		titolo.set_color (Color.gray);
 
-		// Height below the title line; the three menu entries sit around its midpoint, 10 spazio
-		// apart.
-		halfDisplay = vari.display.y - linea.pos.y;
+		// halfDisplay / 2 is the midpoint of the height below the title line; the three menu
+		// entries sit around it, 10 spazio apart.
+		halfDisplay = vari.display.y + linea.pos.y;
 
 		setLingua = Draw.nuovo ();
 		setLingua.Inizializza (Stringhe.lingua, new Vector2 (vari.display.x / 2, halfDisplay / 2 - vari.spazio * 10), vari.spazio * 1.6f, Pivot.Center, entra, Velocita.Velocissimo, 0.2f);

@@ -59,17 +59,18 @@ public class Messaggio : MonoBehaviour
 				primo = false;
 			}
 			
-			// All words fit on this line, so it is the last one.
-			if (i >= parole.Length && scritta [t].x < vari.display.x - vari.spazio * 6) {
+			// All words fit on this line, or the last word alone is wider, so it is the last one.
+			if (i >= parole.Length && (scritta [t].x < vari.display.x - vari.spazio * 6 || !testo1.Contains (" "))) {
 				finito = true;
 				scritta [t].allunga (vari.display.x - vari.spazio * 6, true);
 				scritta [t].setPosition (new Vector2 (scritta [0].pos_animazione.x, scritta [t].pos.y));
 			} else {
 				// The word that overflowed is handed back to the next line. A single word wider
-				// than the limit still gets a line of its own, since the first word is always
-				// added.
-				i--;
-				scritta [t].aggiorna (testo_prima);
+				// than the limit keeps a line of its own, since the first word is always added.
+				if (testo1.Contains (" ")) {
+					i--;
+					scritta [t].aggiorna (testo_prima);
+				}
 				scritta [t].allunga (vari.display.x - vari.spazio * 6, true);
 				if (t == 0) {
 					// The first line is centred on a width of display minus 6 spazio; later lines

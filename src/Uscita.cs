@@ -99,6 +99,7 @@ public class Uscita : MonoBehaviour {
         domanda.distruggi();
         si.distruggi();
         no.distruggi();
+        copri.distruggi();
 
         // The static flag is cleared because another Uscita instance may be added later and would
         // otherwise see a stale value.

@@ -81,6 +81,7 @@ public class DrawTest
 		sposta.StartCoroutine(sposta.smoot_set_position(0.5f));
 		host.Secondi(2);
 		Assert.Equal(90, gira.parente.transform.rotation.eulerAngles.z, 0);
+		Assert.True(gira.azione_finita);
 		Assert.True(gira.parente.transform.localScale.x * gira.x >= 150);
 		Assert.True(sposta.azione_finita);
 		Assert.Equal(500, sposta.pos_animazione.x, 0);

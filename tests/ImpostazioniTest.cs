@@ -11,8 +11,9 @@ public class ImpostazioniTest
 		string preferenze = Gioco.Preferenze();
 		string[] schermi = Gioco.Schermi(Gioco.Esegui(preferenze, "wait 6", "tap Impostazioni", "screen", "tap Lingua", "screen", "back", "wait 1", "screen"));
 		Assert.Contains("text \"Settings\"", schermi[0]);
-		Assert.Contains("text \"English\" 390,481 300x58 #808080 tap \"Lingua\"", schermi[0]);
-		Assert.Contains("tap \"Reset\"", schermi[0]);
+		// The entries sit around the midpoint below the title line, at 1050 from the top.
+		Assert.Contains("text \"English\" 390,661 300x58 #808080 tap \"Lingua\"", schermi[0]);
+		Assert.Contains("text \"Reset\" 434,1021 211x58 #808080 tap \"Reset\"", schermi[0]);
 		Assert.Contains("text \"Credits\"", schermi[0]);
 		Assert.Contains("text \"Impostazioni\"", schermi[1]);
 		Assert.Contains("text \"Italiano\"", schermi[1]);

@@ -8,10 +8,12 @@ public class MenuTest
 	[Fact]
 	public void IlLucchettoDiComingSoonGira()
 	{
-		string[] schermi = Gioco.Schermi(Gioco.Esegui(Gioco.Preferenze(), "wait 6", "screen", "tap categoria4", "screen"));
+		string[] schermi = Gioco.Schermi(Gioco.Esegui(Gioco.Preferenze(), "wait 6", "screen", "tap categoria4", "screen", "tap categoria4", "wait 0.8", "screen"));
 		Assert.Contains("banner ALIGN_PARENT_BOTTOM CENTER_HORIZONTAL", schermi[0]);
 		Assert.NotEqual(Gioco.Riga(schermi[0], "sprite \"catenaccio\""), Gioco.Riga(schermi[1], "sprite \"catenaccio\""));
 		Assert.Contains("text \"Coming Soon\"", schermi[1]);
+		// A tap during the spin starts no second one: the first has ended upright.
+		Assert.Equal("sprite \"catenaccio\" 489,1533 101x125 #dcdcdc", Gioco.Riga(schermi[2], "sprite \"catenaccio\""));
 	}
 
 	[Fact]
