@@ -518,7 +518,7 @@ public class Draw : MonoBehaviour{
 	public IEnumerator SmoothRotation(float gradi, float tempo){
 		float rot = parente.transform.rotation.eulerAngles.z;
 		float velocita = (gradi - rot)/tempo;
-		bool mag = gradi > rot?true:false;
+		bool mag = gradi > rot;
 		while((rot < gradi && mag) || (rot > gradi && !mag))
 		{
 			rot += velocita * Time.deltaTime;
@@ -573,8 +573,7 @@ public class Draw : MonoBehaviour{
 		Vector3 pos2 = new Vector3(6,0,2);
 		pos1 = Camera.main.ScreenToWorldPoint(pos1);
 		pos2 = Camera.main.ScreenToWorldPoint(pos2);
-		float distanza = Mathf.Abs(pos2.x - pos1.x);
-		fattore = distanza;
+		fattore = Mathf.Abs(pos2.x - pos1.x);
 		carica_sprit();
 		for(int n = 0; n != lettere.Length; n++){
 			GameObject go1 = new GameObject();
@@ -596,8 +595,7 @@ public class Draw : MonoBehaviour{
 		Vector3 pos2 = new Vector3(6,0,2);
 		pos1 = Camera.main.ScreenToWorldPoint(pos1);
 		pos2 = Camera.main.ScreenToWorldPoint(pos2);
-		float distanza = Mathf.Abs(pos2.x - pos1.x);
-		fattore = distanza;
+		fattore = Mathf.Abs(pos2.x - pos1.x);
 	}
 	
 	/// <summary>
@@ -756,10 +754,10 @@ public class Draw : MonoBehaviour{
 		while((tempSmooth.x < smooth_position.x - 0.1F || tempSmooth.x > smooth_position.x + 0.1F ||
 		tempSmooth.y < smooth_position.y - 0.1F || tempSmooth.y > smooth_position.y + 0.1F)){
 			azione_finita = false;
-			bool mag=tempSmooth.x<smooth_position.x?false:true;
+			bool mag=tempSmooth.x>=smooth_position.x;
 			if(aumentax)tempSmooth.x += vel1 * Time.deltaTime;
 			if((tempSmooth.x > smooth_position.x && !mag) || (tempSmooth.x < smooth_position.x && mag)) aumentax = false;
-			mag=tempSmooth.y<smooth_position.y?false:true;
+			mag=tempSmooth.y>=smooth_position.y;
 			if(aumentay)tempSmooth.y += vel * Time.deltaTime;
 			if((tempSmooth.y > smooth_position.y && !mag) || (tempSmooth.y < smooth_position.y && mag))aumentay = false;
 			
@@ -960,7 +958,7 @@ public class Draw : MonoBehaviour{
 			str1 += parole[n];
 		
 		aggiorna(str1);
-		spazio_per_spazia = (float)(larg - x) / (parole.Length - 1);
+		spazio_per_spazia = (larg - x) / (parole.Length - 1);
 		spazio_per_spazia *= fattore;
 		// On the last line, a gap larger than a fifteenth of the screen width is dropped, and the
 		// line is left unjustified.

@@ -311,8 +311,6 @@ public class Indovinato : MonoBehaviour
 		}
 		
 
-		yMax=0;
-		
 		// yMax is how far the last line's bottom reaches past the fact panel's bottom, allowing a
 		// third-unit margin. It is the maximum scroll distance.
 		yMax= linee_curiosita[descrizione.Length-1].pos_animazione.y + linee_curiosita[descrizione.Length-1].y;

@@ -27,8 +27,7 @@ public class Messaggio : MonoBehaviour
 		copri.set_level (10);
 		copri.set_color (Color.black);
 
-		string testo = Stringhe.recensisci;
-		string[] parole = testo.Split (' ');
+		string[] parole = Stringhe.recensisci.Split (' ');
 		
 		int t = 0;
 		bool finito = false;

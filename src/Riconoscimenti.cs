@@ -28,9 +28,8 @@ public class Riconoscimenti : MonoBehaviour
 	void Start ()
 	{
 		int i = 0;
-		StringReader fs = null;
 		TextAsset file = (TextAsset)Resources.Load ("Credits", typeof(TextAsset));
-		fs = new StringReader (file.text);
+		StringReader fs = new StringReader (file.text);
 		string riga = string.Empty;
 		string[] elenco = new string[0];
 		// The array is grown by one slot for every line read; an empty file leaves utente with no

@@ -54,12 +54,10 @@ public class input : MonoBehaviour {
         nomi[2] = string.Empty;
         nomi[3] = string.Empty;
 
-        string localLettere = input.lettere;
-
         // Three extra slots after the letters hold clear, delete and space, at indices Length,
         // Length+1 and Length+2.
-        Keyboard = new Draw[localLettere.Length + 3];
-        Lettere = new Draw[localLettere.Length + 3];
+        Keyboard = new Draw[lettere.Length + 3];
+        Lettere = new Draw[lettere.Length + 3];
 
         KeyBoardPositionY = vari.display.y * 0.65f;
     }
@@ -124,7 +122,6 @@ public class input : MonoBehaviour {
                         nomi[0] = hit.collider.name;
                     }
                     else {
-                        nomi[0] = string.Empty;
                         // On a miss the last key hovered while the finger was down is reported
                         // instead, so lifting just off a key still types it.
                         nomi[0] = testo;
@@ -283,7 +280,7 @@ public class input : MonoBehaviour {
         // text carries the character of a key released this frame ("delete", "clear" or " " for
         // the special keys), otherwise empty.
         if (nomi[0].Split('_')[0] == "key") {
-            text = nomi[0].Split('_')[1].ToString();
+            text = nomi[0].Split('_')[1];
         }
     }
 
@@ -437,10 +434,8 @@ public class input : MonoBehaviour {
     }
 
     public static void HideKeyboard(string Azioni, int Velocita) {
-        string azioni2=Azioni;
-
         contenitore.pos = new Vector2(contenitore.pos.x + vari.display.x, 0);
-        contenitore.analizza_parametri(azioni2,Velocita);
+        contenitore.analizza_parametri(Azioni,Velocita);
     }
 
     public static void DestroyKeyboard() {
