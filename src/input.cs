@@ -306,7 +306,7 @@ public class input : MonoBehaviour {
 
         float distanza = vari.spazio * 0.3f;
         float x = distanza + vari.display.x;
-        float y = vari.display.y * 0.65f;
+        float y = KeyBoardPositionY;
 
         // Ten keys per row with eleven gaps fill the width; for example a 1000 px width with a 10
         // px gap gives (1000-110)/10 = 89 px per key.

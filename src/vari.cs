@@ -47,8 +47,8 @@ public class vari : MonoBehaviour {
 
         numCategorie = 3;
 
-        numero_indovinati = new int[3, 6];
-        sbloccato = new bool[3, 6];
+        numero_indovinati = new int[numCategorie, 6];
+        sbloccato = new bool[numCategorie, 6];
         // Every category has six level slots; categories with fewer levels leave the extra slots
         // unused, so the 1s in category 2 are never read.
         numero_immagini_livello = new int[numCategorie, 6];
