@@ -742,7 +742,7 @@ public class Draw : MonoBehaviour{
 	/// Moves at a constant speed so that it arrives in tempo seconds. Each axis stops advancing
 	/// once it passes its target, and the loop ends within 0.1 pixel of the target.
 	/// </summary>
-	public IEnumerator smoot_set_position(float tempo){
+	public IEnumerator smooth_set_position(float tempo){
 		azione_finita = false;
 		tempSmooth = pos;
 		float vel1 = smooth_position.x - pos.x;

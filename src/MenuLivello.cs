@@ -146,19 +146,19 @@ public class MenuLivello : MonoBehaviour
     {
         // Largest square size that fits both three columns of gaps across and three rows with four
         // gaps down; the smaller one is used for width and height.
-        float apotema = (vari.display.x - (vari.spazio*1.4f*3))/2;
+        float lato = (vari.display.x - (vari.spazio*1.4f*3))/2;
         float altezza = (vari.display.y - vari.altezzaPub - linea.pos.y - (vari.spazio*1.4f*4))/3;
-        if (altezza < apotema)
+        if (altezza < lato)
         {
-            apotema = altezza;
+            lato = altezza;
         }
         else
         {
-            altezza = apotema;
+            altezza = lato;
         }
-        float h_x = (vari.spazio* 1.4f + apotema / 2);
-        float h_y = (vari.display.y - linea.pos.y - vari.altezzaPub - (apotema*3) - (vari.spazio*1.4f*2))/2;
-        float h_pos_y = linea.pos.y + h_y + apotema/2;
+        float h_x = (vari.spazio* 1.4f + lato / 2);
+        float h_y = (vari.display.y - linea.pos.y - vari.altezzaPub - (lato*3) - (vari.spazio*1.4f*2))/2;
+        float h_pos_y = linea.pos.y + h_y + lato/2;
         prossimamente = new Draw[6];
         for (int i = 0; i < 6; i++)
         {
@@ -167,11 +167,11 @@ public class MenuLivello : MonoBehaviour
             // used above.
             if (i % 2 == 0)
             {
-                h_x = (vari.display.x - apotema * 2) / 3 + apotema / 2;
+                h_x = (vari.display.x - lato * 2) / 3 + lato / 2;
             }
             else
             {
-                h_x = h_x + (vari.display.x - apotema * 2) / 3 + apotema;
+                h_x = h_x + (vari.display.x - lato * 2) / 3 + lato;
             }
 
             livello[i] = Draw.nuovo();
@@ -179,11 +179,11 @@ public class MenuLivello : MonoBehaviour
             // follows, so a row slides in together.
             if (i % 2 == 0)
             {
-                livello[i].Inizializza(sprite.quadrato, new Vector2(h_x, h_pos_y), new Vector2(apotema, apotema), Pivot.Center, slide, Velocita.Velocissimo, (i + 1) / 15f);
+                livello[i].Inizializza(sprite.quadrato, new Vector2(h_x, h_pos_y), new Vector2(lato, lato), Pivot.Center, slide, Velocita.Velocissimo, (i + 1) / 15f);
             }
             else
             {
-                livello[i].Inizializza(sprite.quadrato, new Vector2(h_x, h_pos_y), new Vector2(apotema, apotema), Pivot.Center, slide, Velocita.Velocissimo, i / 15f);
+                livello[i].Inizializza(sprite.quadrato, new Vector2(h_x, h_pos_y), new Vector2(lato, lato), Pivot.Center, slide, Velocita.Velocissimo, i / 15f);
             }
             livello[i].set_color(col[i]);
             livello[i].set_name(nome_livelli[i]);
@@ -233,7 +233,7 @@ public class MenuLivello : MonoBehaviour
             }
             if (i % 2 != 0)
             {
-                h_pos_y = h_pos_y + apotema + vari.spazio * 1.4f;
+                h_pos_y = h_pos_y + lato + vari.spazio * 1.4f;
             }
         }
     }
@@ -295,18 +295,18 @@ public class MenuLivello : MonoBehaviour
             {
                 // Level number comes from the text after the space in the name ("... 3" gives
                 // index 2), so the label has to keep a single space before the number.
-                int h_x = int.Parse(input.quale_contiene(nome_livelli).Split(' ')[1]) - 1;
+                int livello_toccato = int.Parse(input.quale_contiene(nome_livelli).Split(' ')[1]) - 1;
                 // Only the unlocked flag is checked here; a tile past the level count with that
                 // flag set still leads to the level.
-                if (vari.sbloccato[Main_Menu.sel, h_x] == false)
+                if (vari.sbloccato[Main_Menu.sel, livello_toccato] == false)
                 {
-                    StartCoroutine(ruota(catenacci[h_x]));
+                    StartCoroutine(ruota(catenacci[livello_toccato]));
                 }
                 else
                 {
                     pre_selezionato = true;
                     slide = Azione.Esci_a_sinistra;
-                    livello_selezionato = h_x;
+                    livello_selezionato = livello_toccato;
                     vai_in_sele = true;
                 }
 

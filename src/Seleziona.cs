@@ -71,12 +71,12 @@ public class Seleziona:MonoBehaviour
 		animali=new Draw[vari.numero_immagini_livello[Main_Menu.sel,MenuLivello.livello_selezionato]];
 		indovinati=new Draw[animali.Length];
 		
-		float dispositivoX=vari.spazio*1.6f;
+		float distanza=vari.spazio*1.6f;
 		
-		// Four gaps of dispositivoX (two margins, two between columns) leave the rest for three
+		// Four gaps of distanza (two margins, two between columns) leave the rest for three
 		// equal columns.
-		int space_animal=(int)(vari.display.x-dispositivoX*4f)/3;
-		float x1=dispositivoX;
+		int space_animal=(int)(vari.display.x-distanza*4f)/3;
+		float x1=distanza;
 		float y1=linea.pos.y+vari.spazio*0.65f;
 		
 		contenitore=Draw.nuovo();
@@ -106,16 +106,16 @@ public class Seleziona:MonoBehaviour
 			// picture height plus the gap.
 			if((i+1)%3==0)
 			{
-				x1=dispositivoX;
-				y1+=animali[i].y+dispositivoX;
+				x1=distanza;
+				y1+=animali[i].y+distanza;
 			}
 			else
 			{
-				x1+=animali[i].x+dispositivoX;
+				x1+=animali[i].x+distanza;
 			}
 		}
 		//calcola ymax
-		ymax=vari.display.y-linea.pos.y-y1-dispositivoX;
+		ymax=vari.display.y-linea.pos.y-y1-distanza;
 		// When the count is a multiple of three the loop has already moved y1 down for a row that
 		// holds nothing, so that height is given back.
 		if(animali.Length%3==0)

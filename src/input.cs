@@ -148,17 +148,17 @@ public class input : MonoBehaviour {
                         testo = hit.collider.name;
 
                         for (int i = 0; i != lettere.Length; i++) {
-                            string obj = hit.collider.name.Split('_')[1];
-                            if (lettere[i].ToString() == obj || obj == "delete" || obj == "clear" || obj == " ") {
-                                if (obj == "delete") {
+                            string tasto = hit.collider.name.Split('_')[1];
+                            if (lettere[i].ToString() == tasto || tasto == "delete" || tasto == "clear" || tasto == " ") {
+                                if (tasto == "delete") {
                                     // Special keys are mapped to their fixed slots after the
                                     // letters; setting i and then breaking keeps that index.
                                     i = input.lettere.Length + 1;
                                 }
-                                else if(obj=="clear") {
+                                else if(tasto=="clear") {
                                     i = input.lettere.Length;
                                 }
-                                else if (obj == " ") {
+                                else if (tasto == " ") {
                                     i = input.lettere.Length + 2;
                                 }
                                 

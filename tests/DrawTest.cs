@@ -78,7 +78,7 @@ public class DrawTest
 		gira.StartCoroutine(gira.smooth_set_size(0.1f));
 		Draw sposta = Quadrato(string.Empty, Velocita.Media);
 		sposta.smooth_position = new Vector2(500, 700);
-		sposta.StartCoroutine(sposta.smoot_set_position(0.5f));
+		sposta.StartCoroutine(sposta.smooth_set_position(0.5f));
 		host.Secondi(2);
 		Assert.Equal(90, gira.parente.transform.rotation.eulerAngles.z, 0);
 		Assert.True(gira.azione_finita);
