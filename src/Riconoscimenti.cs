@@ -82,12 +82,7 @@ public class Riconoscimenti : MonoBehaviour
 				loca = utente [t - 1].pos.y + utente [t - 1].y + vari.spazio;
 			}
 			utente [t] = Draw.nuovo ();
-			if (loca < vari.display.y) {
-				utente [t].Inizializza (elenco [t], new Vector2 (vari.display.x / 2, loca), vari.spazio * 1.1f, Pivot.TopCenter, Azione.Slide_da_destra, Velocita.Velocissimo);
-			} else {
-				utente [t].Inizializza (elenco [t], new Vector2 (vari.display.x / 2, loca), vari.spazio * 1.1f, Pivot.TopCenter, Azione.Slide_da_destra, Velocita.Velocissimo);
-
-			}
+			utente [t].Inizializza (elenco [t], new Vector2 (vari.display.x / 2, loca), vari.spazio * 1.1f, Pivot.TopCenter, Azione.Slide_da_destra, Velocita.Velocissimo);
 			utente [t].set_level (0);
 			utente [t].set_color (Color.gray);
 			// Names are parented to contenitore, so moving contenitore scrolls them all together.

@@ -321,12 +321,7 @@ public class input : MonoBehaviour {
             lavStringa = cont;
             Keyboard[cont] = Draw.nuovo();
             Lettere[cont] = Draw.nuovo();
-            if (cont != 0) {
-                Keyboard[cont].Inizializza(sprite.quadrato, new Vector2(x, y), new Vector2(lunghezza, altezza), Pivot.TopLeft);
-            }
-            else {
-                Keyboard[cont].Inizializza(sprite.quadrato, new Vector2(x, y), new Vector2(lunghezza, altezza), Pivot.TopLeft);
-            }
+            Keyboard[cont].Inizializza(sprite.quadrato, new Vector2(x, y), new Vector2(lunghezza, altezza), Pivot.TopLeft);
 
             // A sample glyph is measured once to find a shared baseline v, so all letters sit at
             // the same height whatever their shape.
